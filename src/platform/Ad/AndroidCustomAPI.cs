@@ -5,11 +5,13 @@ public class AndroidCustomAPI : MonoBehaviour {
 
     private void Awake()
     {
+        instance = this;
         this.gameObject.name = this.GetType().ToString();
         GameObject.DontDestroyOnLoad(this);
     }
 
     public void OnTestCall(string str)
     {
+        Debug.Log(str);
     }
 }
