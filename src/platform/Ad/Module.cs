@@ -6,8 +6,7 @@ internal class Module
 
 	public static void isAdShowFailed()
 	{
-		AndroidJavaObject test1 = new AndroidJavaObject("com.garveno.quta.business.AdBusiness");
-		test1.CallStatic("showIAd");
+		new AndroidJavaObject("com.garveno.quta.business.AdBusiness").CallStatic("showIAd");
 		
 	}
 	
@@ -23,8 +22,7 @@ internal class Module
 	
 	public static void isAdShowWin()
 	{
-		AndroidJavaObject test1 = new AndroidJavaObject("com.garveno.quta.business.AdBusiness");
-		test1.CallStatic("showBAd");
+		new AndroidJavaObject("com.garveno.quta.business.AdBusiness").CallStatic("showBAd");
 		
 	}
 	
@@ -47,8 +45,7 @@ internal class Module
 	
 	public static void HideBanner()
 	{
-		AndroidJavaObject test1 = new AndroidJavaObject("com.garveno.quta.GameGlobal");//我们自己的游戏对应的java类
-		test1.CallStatic("onHideBanner");
+		new AndroidJavaObject("com.garveno.quta.GameGlobal").CallStatic("onHideBanner");//我们自己的游戏对应的java类
 	}
 
 	//视频广告是否准备好
@@ -90,8 +87,7 @@ internal class Module
 	}
 	public void isShowNo()
 	{
-		AndroidJavaObject test1 = new AndroidJavaObject("com.garveno.quta.GameGlobal");//我们自己的游戏对应的java类
-		test1.CallStatic("showNoPay");
+		new AndroidJavaObject("com.garveno.quta.GameGlobal").CallStatic("showNoPay");//我们自己的游戏对应的java类
 	}
 
 }
